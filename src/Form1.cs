@@ -1,0 +1,200 @@
+using Microsoft.VisualBasic.CompilerServices;
+using Microsoft.VisualBasic;
+using System;
+using System.Diagnostics;
+using System.Windows.Forms;
+using System.Management.Automation.Runspaces;
+using System.Collections.ObjectModel;
+using System.Management.Automation;
+using System.IO;
+using System.Runtime.CompilerServices;
+using System.Text;
+
+namespace MSICodeviewer
+{
+
+    [DesignerGenerated()]
+    public partial class Form1 : Form
+    {
+        private int tmpcount;
+
+        public Form1()
+        {
+            DragDrop += Form1_DragDrop;
+            DragEnter += Form1_DragEnter;
+            Load += Form1_Load;
+            MouseDown += Form1_MouseDown;
+            InitializeComponent();
+        }
+
+        private void Form1_DragDrop(object sender, DragEventArgs e)
+        {
+            tmpcount = 0;
+            var aa = (Array)e.Data.GetData(DataFormats.FileDrop);
+            int bb = aa.Length;
+            for (int i = 0, loopTo = bb - 1; i <= loopTo; i++)
+            {
+                if (Conversions.ToString(NewLateBinding.LateIndexGet(aa, new object[] { i }, null)).ToUpper().Contains(".MSI"))
+                {
+                    ListBox1.Items.Add(RuntimeHelpers.GetObjectValue(NewLateBinding.LateIndexGet(aa, new object[] { i }, null)));
+                    if (tmpcount == 0)
+                    {
+                        ListBox1.SelectedIndex = 0;
+                        getMSI();
+                        Button2.Focus();
+                    }
+                    tmpcount = (int)Math.Round(unchecked(tmpcount + 1d));
+                }
+            }
+        }
+
+        private void Form1_DragEnter(object sender, DragEventArgs e)
+        {
+            e.Effect = DragDropEffects.Copy;
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            if (Environment.UserDomainName.ToUpper().Contains("UNI"))
+            {
+                Label4.Visible = false;
+                Label5.Visible = false;
+                Label6.Visible = false;
+                Label7.Visible = false;
+            }
+        }
+
+        private void Form1_MouseDown(object sender, MouseEventArgs e)
+        {
+            DoDragDrop(this, DragDropEffects.Copy);
+        }
+
+        private void ListBox1_listboxClick(object sender, EventArgs e)
+        {
+            if (tmpcount > 0)
+                getMSI();
+        }
+
+        public void getMSI()
+        {
+            string psCmd;
+            string filePsScript;
+            // (CHR(39))
+            string c = "'";
+            // Create and Copy PowerShell Script
+            filePsScript = App_Path() + "GetMSIcode.ps1";
+            psCmd = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(".\\Get-MSIFileInformation.ps1 -Path " + c, Conversions.ToString(ListBox1.SelectedItem)?.Replace(c, c + c)), c), " -Property ProductCode"));
+            if (global::MSICodeviewer.My.MyProject.Computer.FileSystem.FileExists(filePsScript) == true)
+                global::MSICodeviewer.My.MyProject.Computer.FileSystem.DeleteFile(filePsScript);
+            global::MSICodeviewer.My.MyProject.Computer.FileSystem.WriteAllText(filePsScript, psCmd, false, System.Text.Encoding.Default);
+            TextBox1.Text = RunScript(LoadScript(filePsScript));
+            if (global::MSICodeviewer.My.MyProject.Computer.FileSystem.FileExists(filePsScript) == true)
+                global::MSICodeviewer.My.MyProject.Computer.FileSystem.DeleteFile(filePsScript);
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            tmpcount = 0;
+            ListBox1.Items.Clear();
+            TextBox1.Clear();
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            string productCode = TextBox1.Text.Substring(0, TextBox1.Text.IndexOf("}") + 1).Trim();
+            if (productCode.Length > 0)
+                global::MSICodeviewer.My.MyProject.Computer.Clipboard.SetText(productCode);
+        }
+
+        public string App_Path()
+        {
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            return appPath;
+        }
+
+        private string RunScript(string scriptText)
+        {
+            // Create Powershell runspace
+            Runspace MyRunSpace = RunspaceFactory.CreateRunspace();
+
+            // Open Runspace
+            MyRunSpace.Open();
+
+            // Create piptune for command
+            Pipeline pipeLine = MyRunSpace.CreatePipeline();
+
+            // Add Scriptext a commands
+            pipeLine.Commands.AddScript(scriptText);
+
+            // Add Out-String to Cmd
+            pipeLine.Commands.Add("Out-String");
+
+            // Execute PS cmdlet and save output
+            Collection<PSObject> commandOutput = pipeLine.Invoke();
+
+            // Close Runspace
+            MyRunSpace.Close();
+
+            // Convert records to Strin
+            var commandResult = new StringBuilder();
+
+            foreach (PSObject outputLine in commandOutput)
+            {
+                commandResult.AppendLine(outputLine.ToString());
+            }
+
+            return commandResult.ToString();
+
+        }
+        private string LoadScript(string filename)
+        {
+            try
+            {
+                // Create an instance of StreamReader to read from a file.
+                // The using statement also closes the StreamReader.
+                using (var sr = new StreamReader(filename))
+                {
+                    var sbld = new StringBuilder();
+
+                    // Read lines from the file until the end of 
+                    // the file is reached.
+                    string line = "";
+                    do
+                    {
+                        line = sr.ReadLine();
+                        sbld.Append(line + "\r\n");
+                    }
+                    while (line != null);
+
+                    sr.Close();
+                    return sbld.ToString();
+                }
+            }
+            catch (Exception e)
+            {
+                // Let the user know what went wrong.
+                return "The file could not be read:" + e.Message + "\\n";
+            }
+        }
+
+        private void Label4_Click(object sender, EventArgs e)
+        {
+            Process.Start("http://vendor.example");
+        }
+
+        private void Label5_Click(object sender, EventArgs e)
+        {
+            Process.Start("http://packaging-blog.example");
+        }
+
+        private void Label6_Click(object sender, EventArgs e)
+        {
+            Process.Start("http://migration-tool.example");
+        }
+
+        private void Label7_Click(object sender, EventArgs e)
+        {
+            Process.Start(@"mailto:support@vendor.example");
+        }
+    }
+}

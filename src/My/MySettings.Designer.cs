@@ -49,3 +49,18 @@ namespace MSICodeviewer.My
         }
     }
 }
+
+namespace MSICodeviewer.My
+{
+    [global::Microsoft.VisualBasic.HideModuleName()]
+    internal static class MySettingsProperty
+    {
+        internal static global::MSICodeviewer.My.MySettings Settings
+        {
+            get
+            {
+                return global::MSICodeviewer.My.MySettings.Default;
+            }
+        }
+    }
+}

@@ -28,9 +28,8 @@ namespace MSICodeviewer.My
     // The startup object of the program: runs the application with Form1 as its main form.
     internal class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase
     {
-        public MyApplication() : base(global::Microsoft.VisualBasic.ApplicationServices.AuthenticationMode.Windows)
+        public MyApplication()
         {
-            IsSingleInstance = false;
             EnableVisualStyles = true;
             SaveMySettingsOnExit = true;
             ShutdownStyle = global::Microsoft.VisualBasic.ApplicationServices.ShutdownMode.AfterMainFormCloses;

@@ -9,6 +9,7 @@ using System.Management.Automation;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace MSICodeviewer
 {
@@ -29,17 +30,19 @@ namespace MSICodeviewer
 
         private void Form1_DragDrop(object sender, DragEventArgs e)
         {
+            if (e.Data == null || !e.Data.GetDataPresent(DataFormats.FileDrop))
+                return;
             tmpcount = 0;
             var aa = (Array)e.Data.GetData(DataFormats.FileDrop);
             int bb = aa.Length;
             for (int i = 0, loopTo = bb - 1; i <= loopTo; i++)
             {
-                if (Conversions.ToString(NewLateBinding.LateIndexGet(aa, new object[] { i }, null)).ToUpper().Contains(".MSI"))
+                if (Conversions.ToString(NewLateBinding.LateIndexGet(aa, new object[] { i }, null)).ToUpperInvariant().Contains(".MSI"))
                 {
                     ListBox1.Items.Add(RuntimeHelpers.GetObjectValue(NewLateBinding.LateIndexGet(aa, new object[] { i }, null)));
                     if (tmpcount == 0)
                     {
-                        ListBox1.SelectedIndex = 0;
+                        ListBox1.SelectedIndex = ListBox1.Items.Count - 1;
                         getMSI();
                         Button2.Focus();
                     }
@@ -71,7 +74,7 @@ namespace MSICodeviewer
 
         private void ListBox1_listboxClick(object sender, EventArgs e)
         {
-            if (tmpcount > 0)
+            if (ListBox1.Items.Count > 0)
                 getMSI();
         }
 
@@ -79,14 +82,14 @@ namespace MSICodeviewer
         {
             string psCmd;
             string filePsScript;
-            // (CHR(39))
+            // (CHR(39)); PowerShell also ends a single-quoted string at U+2018 to U+201B, so those are doubled like it
             string c = "'";
             // Create and Copy PowerShell Script
             filePsScript = App_Path() + "GetMSIcode.ps1";
-            psCmd = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(".\\Get-MSIFileInformation.ps1 -Path " + c, Conversions.ToString(ListBox1.SelectedItem)?.Replace(c, c + c)), c), " -Property ProductCode"));
+            psCmd = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(".\\Get-MSIFileInformation.ps1 -Path " + c, Regex.Replace(Conversions.ToString(ListBox1.SelectedItem) ?? "", "['\u2018-\u201B]", "$0$0")), c), " -Property ProductCode"));
             if (global::MSICodeviewer.My.MyProject.Computer.FileSystem.FileExists(filePsScript) == true)
                 global::MSICodeviewer.My.MyProject.Computer.FileSystem.DeleteFile(filePsScript);
-            global::MSICodeviewer.My.MyProject.Computer.FileSystem.WriteAllText(filePsScript, psCmd, false, System.Text.Encoding.Default);
+            global::MSICodeviewer.My.MyProject.Computer.FileSystem.WriteAllText(filePsScript, psCmd, false, System.Text.Encoding.UTF8);
             TextBox1.Text = RunScript(LoadScript(filePsScript));
             if (global::MSICodeviewer.My.MyProject.Computer.FileSystem.FileExists(filePsScript) == true)
                 global::MSICodeviewer.My.MyProject.Computer.FileSystem.DeleteFile(filePsScript);
@@ -129,11 +132,22 @@ namespace MSICodeviewer
             // Add Out-String to Cmd
             pipeLine.Commands.Add("Out-String");
 
-            // Execute PS cmdlet and save output
-            Collection<PSObject> commandOutput = pipeLine.Invoke();
-
-            // Close Runspace
-            MyRunSpace.Close();
+            Collection<PSObject> commandOutput;
+            try
+            {
+                // Execute PS cmdlet and save output
+                commandOutput = pipeLine.Invoke();
+            }
+            catch (Exception e)
+            {
+                // Let the user know what went wrong.
+                return "The script could not be run:" + e.Message;
+            }
+            finally
+            {
+                // Close Runspace
+                MyRunSpace.Close();
+            }
 
             // Convert records to Strin
             var commandResult = new StringBuilder();

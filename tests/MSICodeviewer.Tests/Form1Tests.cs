@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -82,9 +83,24 @@ namespace MSICodeviewer.Tests
         {
             string first = MakeMsi("first.msi", FirstCode);
             string second = MakeMsi("SECOND.MSI", SecondCode);
-            Drop(first, Path.Combine(folder, "notes.txt"), second);
+            // Under a Turkish culture "msi" upper-cases to "MSİ"; the files are listed all the same.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("tr-TR");
+            try
+            {
+                Drop(first, Path.Combine(folder, "notes.txt"), second);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
             Assert.Equal(new object[] { first, second }, form.ListBox1.Items.Cast<object>());
             Assert.Equal(0, form.ListBox1.SelectedIndex);
+            Assert.Equal(FirstCode, form.TextBox1.Text.Trim());
+            // A drop without files, such as the form dragged onto itself (Mono hands it in with no data), leaves all as it was.
+            foreach (IDataObject data in new[] { new DataObject(form), null })
+                Raise(form, "OnDragDrop", new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+            Assert.Equal(2, form.ListBox1.Items.Count);
             Assert.Equal(FirstCode, form.TextBox1.Text.Trim());
         }
 
@@ -92,6 +108,7 @@ namespace MSICodeviewer.Tests
         public void ClickOnListItemShowsItsProductCode()
         {
             Drop(MakeMsi("first.msi", FirstCode), MakeMsi("second.msi", SecondCode));
+            Drop(Path.Combine(folder, "notes.txt"));
             form.ListBox1.SelectedIndex = 1;
             Raise(form.ListBox1, "OnClick", EventArgs.Empty);
             Assert.Equal(SecondCode, form.TextBox1.Text.Trim());
@@ -105,10 +122,13 @@ namespace MSICodeviewer.Tests
             Assert.Equal(FirstCode, Clipboard.GetText());
         }
 
-        [Fact]
-        public void PathWithApostropheStillReads()
+        [Theory]
+        [InlineData("it's.msi")]
+        [InlineData("Bob\u2019s.msi")]
+        [InlineData("caf\u00e9.msi")]
+        public void PathWithQuoteOrAccentStillReads(string name)
         {
-            Drop(MakeMsi("it's.msi", FirstCode));
+            Drop(MakeMsi(name, FirstCode));
             Assert.Equal(FirstCode, form.TextBox1.Text.Trim());
         }
 
@@ -123,6 +143,24 @@ namespace MSICodeviewer.Tests
             Clipboard.SetText("before");
             Raise(form.Button2, "OnClick", EventArgs.Empty);
             Assert.Equal("before", Clipboard.GetText());
+        }
+
+        [Fact]
+        public void ScriptThatCannotRunShowsWhy()
+        {
+            string msi = MakeMsi("first.msi", FirstCode);
+            // With no PowerShell on PATH the pipeline can't be invoked.
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", folder);
+            try
+            {
+                Drop(msi);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+            Assert.StartsWith("The script could not be run:", form.TextBox1.Text);
         }
     }
 }

@@ -7,7 +7,6 @@ using System.Management.Automation.Runspaces;
 using System.Collections.ObjectModel;
 using System.Management.Automation;
 using System.IO;
-using System.Runtime.CompilerServices;
 using System.Text;
 using System.Text.RegularExpressions;
 
@@ -17,7 +16,7 @@ namespace MSICodeviewer
     [DesignerGenerated()]
     public partial class Form1 : Form
     {
-        private int tmpcount;
+        private int droppedMsiCount;
 
         public Form1()
         {
@@ -32,21 +31,20 @@ namespace MSICodeviewer
         {
             if (e.Data == null || !e.Data.GetDataPresent(DataFormats.FileDrop))
                 return;
-            tmpcount = 0;
-            var aa = (Array)e.Data.GetData(DataFormats.FileDrop);
-            int bb = aa.Length;
-            for (int i = 0, loopTo = bb - 1; i <= loopTo; i++)
+            droppedMsiCount = 0;
+            var droppedFiles = (string[])e.Data.GetData(DataFormats.FileDrop);
+            for (int i = 0; i < droppedFiles.Length; i++)
             {
-                if (Conversions.ToString(NewLateBinding.LateIndexGet(aa, new object[] { i }, null)).ToUpperInvariant().Contains(".MSI"))
+                if (droppedFiles[i].ToUpperInvariant().Contains(".MSI"))
                 {
-                    ListBox1.Items.Add(RuntimeHelpers.GetObjectValue(NewLateBinding.LateIndexGet(aa, new object[] { i }, null)));
-                    if (tmpcount == 0)
+                    ListBox1.Items.Add(droppedFiles[i]);
+                    if (droppedMsiCount == 0)
                     {
                         ListBox1.SelectedIndex = ListBox1.Items.Count - 1;
                         getMSI();
                         Button2.Focus();
                     }
-                    tmpcount = (int)Math.Round(unchecked(tmpcount + 1d));
+                    droppedMsiCount++;
                 }
             }
         }
@@ -97,7 +95,7 @@ namespace MSICodeviewer
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            tmpcount = 0;
+            droppedMsiCount = 0;
             ListBox1.Items.Clear();
             TextBox1.Clear();
         }

@@ -1,5 +1,4 @@
 using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.VisualBasic;
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
@@ -78,19 +77,17 @@ namespace MSICodeviewer
 
         public void getMSI()
         {
-            string psCmd;
-            string filePsScript;
-            // (CHR(39)); PowerShell also ends a single-quoted string at U+2018 to U+201B, so those are doubled like it
-            string c = "'";
+            // The path goes in single quotes; PowerShell also ends a single-quoted string at U+2018 to U+201B, so those are doubled like it
+            string quote = "'";
             // Create and Copy PowerShell Script
-            filePsScript = App_Path() + "GetMSIcode.ps1";
-            psCmd = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(".\\Get-MSIFileInformation.ps1 -Path " + c, Regex.Replace(Conversions.ToString(ListBox1.SelectedItem) ?? "", "['\u2018-\u201B]", "$0$0")), c), " -Property ProductCode"));
-            if (global::MSICodeviewer.My.MyProject.Computer.FileSystem.FileExists(filePsScript) == true)
-                global::MSICodeviewer.My.MyProject.Computer.FileSystem.DeleteFile(filePsScript);
-            global::MSICodeviewer.My.MyProject.Computer.FileSystem.WriteAllText(filePsScript, psCmd, false, System.Text.Encoding.UTF8);
+            string filePsScript = App_Path() + "GetMSIcode.ps1";
+            string psCmd = ".\\Get-MSIFileInformation.ps1 -Path " + quote + Regex.Replace(Conversions.ToString(ListBox1.SelectedItem) ?? "", "['\u2018-\u201B]", "$0$0") + quote + " -Property ProductCode";
+            if (My.MyProject.Computer.FileSystem.FileExists(filePsScript))
+                My.MyProject.Computer.FileSystem.DeleteFile(filePsScript);
+            My.MyProject.Computer.FileSystem.WriteAllText(filePsScript, psCmd, false, Encoding.UTF8);
             TextBox1.Text = RunScript(LoadScript(filePsScript));
-            if (global::MSICodeviewer.My.MyProject.Computer.FileSystem.FileExists(filePsScript) == true)
-                global::MSICodeviewer.My.MyProject.Computer.FileSystem.DeleteFile(filePsScript);
+            if (My.MyProject.Computer.FileSystem.FileExists(filePsScript))
+                My.MyProject.Computer.FileSystem.DeleteFile(filePsScript);
         }
 
         private void Button1_Click(object sender, EventArgs e)
@@ -104,13 +101,12 @@ namespace MSICodeviewer
         {
             string productCode = TextBox1.Text.Substring(0, TextBox1.Text.IndexOf("}") + 1).Trim();
             if (productCode.Length > 0)
-                global::MSICodeviewer.My.MyProject.Computer.Clipboard.SetText(productCode);
+                My.MyProject.Computer.Clipboard.SetText(productCode);
         }
 
         public string App_Path()
         {
-            string appPath = AppDomain.CurrentDomain.BaseDirectory;
-            return appPath;
+            return AppDomain.CurrentDomain.BaseDirectory;
         }
 
         private string RunScript(string scriptText)
@@ -121,10 +117,10 @@ namespace MSICodeviewer
             // Open Runspace
             MyRunSpace.Open();
 
-            // Create piptune for command
+            // Create pipeline for command
             Pipeline pipeLine = MyRunSpace.CreatePipeline();
 
-            // Add Scriptext a commands
+            // Add script text as commands
             pipeLine.Commands.AddScript(scriptText);
 
             // Add Out-String to Cmd
@@ -147,7 +143,7 @@ namespace MSICodeviewer
                 MyRunSpace.Close();
             }
 
-            // Convert records to Strin
+            // Convert records to String
             var commandResult = new StringBuilder();
 
             foreach (PSObject outputLine in commandOutput)

@@ -15,8 +15,6 @@ namespace MSICodeviewer
     [DesignerGenerated()]
     public partial class Form1 : Form
     {
-        private int droppedMsiCount;
-
         public Form1()
         {
             DragDrop += Form1_DragDrop;
@@ -30,7 +28,7 @@ namespace MSICodeviewer
         {
             if (e.Data == null || !e.Data.GetDataPresent(DataFormats.FileDrop))
                 return;
-            droppedMsiCount = 0;
+            int droppedMsiCount = 0;
             var droppedFiles = (string[])e.Data.GetData(DataFormats.FileDrop);
             for (int i = 0; i < droppedFiles.Length; i++)
             {
@@ -92,7 +90,6 @@ namespace MSICodeviewer
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            droppedMsiCount = 0;
             ListBox1.Items.Clear();
             TextBox1.Clear();
         }
